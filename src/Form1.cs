@@ -85,7 +85,9 @@ namespace E_MMC
                 }
             }
 
-            // The grid stays bound to _bs; each view only swaps _bs.DataSource.
+            // The grid stays bound to _bs; each view only swaps _bs.DataSource, and the grid is
+            // bound to _bs afresh on each swap so that it takes up the new view's columns.
+            _bs.DataSourceChanged += (s, e) => { UI_dvg.DataSource = null; UI_dvg.DataSource = _bs; };
             UI_dvg.DataSource = _bs;
             UI_btn_SortByAtomic.PerformClick();
         }
@@ -97,7 +99,7 @@ namespace E_MMC
             var pTableSort = from x in pTableDict.Values
                              orderby x.Name
                              select new { x.AtomicNumber, x.Name, x.Symbol, x.Mass };
-            _bs.DataSource = pTableSort;
+            _bs.DataSource = pTableSort.ToList();
         }
 
         private void UI_btn_SignleChar_Click(object sender, EventArgs e)
@@ -105,7 +107,7 @@ namespace E_MMC
             var pTableSort = from x in pTableDict.Values
                              orderby x.Symbol
                              select new { x.AtomicNumber, x.Name, x.Symbol, x.Mass };
-            _bs.DataSource = pTableSort;
+            _bs.DataSource = pTableSort.ToList();
         }
 
         private void UI_btn_SortByAtomic_Click(object sender, EventArgs e)
@@ -113,7 +115,7 @@ namespace E_MMC
             var pTableSort = from x in pTableDict.Values
                              orderby x.AtomicNumber
                              select new { x.AtomicNumber, x.Name, x.Symbol, x.Mass };
-            _bs.DataSource = pTableSort;
+            _bs.DataSource = pTableSort.ToList();
         }
 
         private void UI_txtbx_TextChanged(object sender, EventArgs e)
@@ -220,9 +222,9 @@ namespace E_MMC
             //  Display total mass of the compound
             UI_lblMass.Text = string.Format("{0} g/mol", pFormula.Sum(x => x.TotalMass));
 
-            // The query is lazy, so Count, Sum and the grid each re-run it against dcParse as it
-            // stands. With no rows the sum is 0, shown in red.
-            _bs.DataSource = pFormula;
+            // The query is lazy, so Count and Sum each re-run it against dcParse as it stands; the
+            // grid gets a list of its rows. With no rows the sum is 0, shown in red.
+            _bs.DataSource = pFormula.ToList();
         }
         #endregion
     }

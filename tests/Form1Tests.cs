@@ -1,3 +1,6 @@
+using System;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,14 +16,97 @@ namespace E_MMC.Tests
             return form;
         }
 
+        private static DataGridView Grid(Form form)
+        {
+            return (DataGridView)form.Controls["UI_dvg"];
+        }
+
+        private static string[] Column(Form form, string column)
+        {
+            return Grid(form).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        private static void Type(Form form, string formula)
+        {
+            form.Controls["UI_txtbx"].Text = formula;
+        }
+
         [Fact]
-        public void Start_LoadsWholeTableFromFile()
+        public void Start_LoadsWholeTableFromFileAndShowsItByAtomicNumber()
         {
             using (var form = ShowForm())
             {
                 Assert.Equal(118, form.pTableDict.Count);
                 Assert.Equal("Oxygen", form.pTableDict["O"].Name);
                 Assert.Equal(8, form.pTableDict["O"].AtomicNumber);
+
+                string[] names = Column(form, "Name");
+                Assert.Equal(118, names.Length);
+                Assert.Equal("Hydrogen", names[0]);
+            }
+        }
+
+        [Fact]
+        public void Buttons_ReorderTheTable()
+        {
+            using (var form = ShowForm())
+            {
+                ((Button)form.Controls["UI_btn_SortByName"]).PerformClick();
+                Assert.Equal("Actinium", Column(form, "Name")[0]);
+
+                ((Button)form.Controls["UI_btn_SignleChar"]).PerformClick();
+                string[] symbols = Column(form, "Symbol");
+                Assert.Equal("Ac", symbols[0]);
+                Assert.Equal(symbols.OrderBy(s => s).ToArray(), symbols);
+
+                ((Button)form.Controls["UI_btn_SortByAtomic"]).PerformClick();
+                Assert.Equal("Hydrogen", Column(form, "Name")[0]);
+                Assert.Equal(118, Column(form, "Name").Length);
+            }
+        }
+
+        [Fact]
+        public void Formula_ShowsCountsAndTotalInGreen()
+        {
+            using (var form = ShowForm())
+            {
+                Type(form, "H2O");
+                Assert.Equal("18.015 g/mol", form.Controls["UI_lblMass"].Text);
+                Assert.Equal(Color.Green, form.Controls["UI_lblMass"].ForeColor);
+                Assert.Equal(new[] { "Hydrogen", "Oxygen" }, Column(form, "Name"));
+                Assert.Equal(new[] { "2", "1" }, Column(form, "Count"));
+
+                Type(form, "CH3CH3");
+                Assert.Equal(new[] { "H", "C" }, Column(form, "Sym"));
+                Assert.Equal(new[] { "6", "2" }, Column(form, "Count"));
+            }
+        }
+
+        [Fact]
+        public void Formula_ColourFlagsUnknownSymbolsAndUnparsedText()
+        {
+            using (var form = ShowForm())
+            {
+                Type(form, "HXx");
+                Assert.Equal(Color.Orange, form.Controls["UI_lblMass"].ForeColor);
+                Type(form, "Ca(OH)2");
+                Assert.Equal(Color.Orange, form.Controls["UI_lblMass"].ForeColor);
+                Type(form, "Xx");
+                Assert.Equal(Color.Red, form.Controls["UI_lblMass"].ForeColor);
+            }
+        }
+
+        [Fact]
+        public void ClearingFormula_BringsTheTableBack()
+        {
+            using (var form = ShowForm())
+            {
+                Type(form, "H2O");
+                Type(form, "");
+                Assert.Equal(Color.Black, form.Controls["UI_lblMass"].ForeColor);
+                Assert.Equal(118, Column(form, "Name").Length);
+                Assert.Equal("Hydrogen", Column(form, "Name")[0]);
             }
         }
     }
