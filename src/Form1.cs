@@ -8,6 +8,7 @@ using System.Reflection;
 
 using System.Text.RegularExpressions;
 using System.Drawing;
+using System.Globalization;
 
 
 namespace E_MMC
@@ -55,9 +56,10 @@ namespace E_MMC
             // Load fails.
             string fileName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\periodicTable.txt";
 
-            //  Opens a StreamReader and reads the entire file
+            //  Opens a StreamReader, reads the entire file and closes it
             StreamReader sr = new StreamReader(fileName);
             string strFile = sr.ReadToEnd();
+            sr.Close();
 
             //  Each line is an element, split it by line
             string[] strLines = strFile.Split(new char[] { '\n', '\r' });
@@ -74,8 +76,8 @@ namespace E_MMC
                 {
                     // Fields are taken as atomic number, two text fields, then mass. Too few
                     // fields, an unparsable number or a repeated key all land in the catch.
-                    // float.Parse follows the current culture's decimal separator.
-                    pTableDict.Add(strLineParse[2], new Element(int.Parse(strLineParse[0]), strLineParse[1], strLineParse[2], float.Parse(strLineParse[3])));
+                    // The file writes masses with a point, whatever the current culture.
+                    pTableDict.Add(strLineParse[2], new Element(int.Parse(strLineParse[0]), strLineParse[1], strLineParse[2], float.Parse(strLineParse[3], CultureInfo.InvariantCulture)));
                     Console.WriteLine(string.Format("Added element found on line {0}: {1}", (i + 1), pTableDict[strLineParse[2]].Name));
                 }
                 //  Else it can't be parsed and shouldn't take up spaces in the dictionary (e.g. empty/junk lines)
@@ -105,6 +107,7 @@ namespace E_MMC
         private void UI_btn_SignleChar_Click(object sender, EventArgs e)
         {
             var pTableSort = from x in pTableDict.Values
+                             where x.Symbol.Length == 1
                              orderby x.Symbol
                              select new { x.AtomicNumber, x.Name, x.Symbol, x.Mass };
             _bs.DataSource = pTableSort.ToList();
@@ -133,8 +136,8 @@ namespace E_MMC
 
             //  Create a RegEx that checks for an element symbol followed by an optional count
             //  This will be used to check the string by it's symbol and match name
-            string strReg = "([A-Z][a-z]?)(\\d*)";
-            // A symbol is one capital plus an optional lowercase letter, then optional digits.
+            string strReg = "([A-Z][a-z]?)(\\d{0,9})";
+            // A symbol is one capital plus an optional lowercase letter, then up to nine digits.
             // "Ca(OH)2" yields Ca 1, O 1, H 1. The brackets and the 2 are not consumed, so the
             // label turns orange.
             Regex regex = new Regex(strReg);
@@ -158,8 +161,8 @@ namespace E_MMC
                     Console.WriteLine(string.Format("Group: {0}", g));
                 }
                 // Matches never overlap, so this sum equals the text length only when every
-                // character was consumed. Repeats add up: "CH3CH3" gives C 2, H 6. A digit run too
-                // large for int makes int.Parse throw.
+                // character was consumed. Repeats add up: "CH3CH3" gives C 2, H 6. Digits past the
+                // ninth are left unconsumed, so int.Parse never overflows.
                 intTextLength += m.Length;
                 
                 //  If group 2 was not empty, add to the parse dictionary

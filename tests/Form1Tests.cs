@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,6 +47,19 @@ namespace E_MMC.Tests
                 Assert.Equal(118, names.Length);
                 Assert.Equal("Hydrogen", names[0]);
             }
+
+            // The file's masses are read the same under a culture that writes a decimal comma.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (var form = ShowForm())
+                    Assert.Equal(1.008f, form.pTableDict["H"].Mass);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
@@ -57,7 +72,7 @@ namespace E_MMC.Tests
 
                 ((Button)form.Controls["UI_btn_SignleChar"]).PerformClick();
                 string[] symbols = Column(form, "Symbol");
-                Assert.Equal("Ac", symbols[0]);
+                Assert.Equal("B", symbols[0]);
                 Assert.Equal(symbols.OrderBy(s => s).ToArray(), symbols);
 
                 ((Button)form.Controls["UI_btn_SortByAtomic"]).PerformClick();
