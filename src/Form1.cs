@@ -87,9 +87,9 @@ namespace E_MMC
                 }
             }
 
-            // The grid stays bound to _bs; each view only swaps _bs.DataSource, and the grid is
-            // bound to _bs afresh on each swap so that it takes up the new view's columns.
-            _bs.DataSourceChanged += (s, e) => { UI_dvg.DataSource = null; UI_dvg.DataSource = _bs; };
+            // Each view only swaps _bs.DataSource, and the grid then takes the new list itself, so
+            // that it takes up the new view's columns and drops the old view's current row.
+            _bs.DataSourceChanged += (s, e) => UI_dvg.DataSource = _bs.DataSource;
             UI_dvg.DataSource = _bs;
             UI_btn_SortByAtomic.PerformClick();
         }

@@ -86,6 +86,8 @@ namespace E_MMC.Tests
         {
             using (var form = ShowForm())
             {
+                // A row picked below the formula's last row must not break the swap of views.
+                Grid(form).CurrentCell = Grid(form).Rows[17].Cells[0];
                 Type(form, "H2O");
                 Assert.Equal("18.015 g/mol", form.Controls["UI_lblMass"].Text);
                 Assert.Equal(Color.Green, form.Controls["UI_lblMass"].ForeColor);
